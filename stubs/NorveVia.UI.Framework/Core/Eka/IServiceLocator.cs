@@ -1,0 +1,7 @@
+// Stands in for the maker's UI framework, which no registry serves.
+namespace NorveVia.UI.Core.Eka
+{
+    public interface IServiceLocator
+    {
+    }
+}

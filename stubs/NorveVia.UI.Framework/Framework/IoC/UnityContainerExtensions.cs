@@ -1,0 +1,13 @@
+// Stands in for the maker's UI framework, which no registry serves.
+namespace NorveVia.UI.Framework.IoC
+{
+    /// <summary>
+    /// Hands resolves on to the Unity package.
+    /// </summary>
+    public static class UnityContainerExtensions
+    {
+        public static T Resolve<T>(this IUnityContainer container) =>
+            Unity.UnityContainerExtensions.Resolve<T>(container);
+
+    }
+}
