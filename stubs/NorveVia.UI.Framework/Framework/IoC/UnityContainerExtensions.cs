@@ -2,12 +2,14 @@
 namespace NorveVia.UI.Framework.IoC
 {
     /// <summary>
-    /// Hands resolves on to the Unity package.
+    /// Hands registrations and resolves on to the Unity package.
     /// </summary>
     public static class UnityContainerExtensions
     {
         public static T Resolve<T>(this IUnityContainer container) =>
             Unity.UnityContainerExtensions.Resolve<T>(container);
 
+        public static void RegisterInstance<T>(this IUnityContainer container, T instance) =>
+            Unity.UnityContainerExtensions.RegisterInstance(container, instance);
     }
 }
