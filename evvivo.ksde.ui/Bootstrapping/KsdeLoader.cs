@@ -1,6 +1,8 @@
 using NorveVia.Ksde.UI.Log;
 using NorveVia.Ksde.UI.Services;
+using NorveVia.Ksde.UI.Services.ViewNavigation;
 using NorveVia.UI.Framework.IoC;
+using NorveVia.UI.Framework.IoC.Lifetime;
 using NorveVia.UI.Framework.Log;
 using System.Globalization;
 using System.Reflection;
@@ -36,6 +38,7 @@ namespace NorveVia.Ksde.UI.Bootstrapping
 
             container.RegisterInstance(localServices);
             container.RegisterInstance(remoteServices);
+            container.RegisterType<INavigationService, NavigationService>(new ContainerControlledLifetimeManager());
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using NorveVia.Ksde.UI.Services;
+using NorveVia.Ksde.UI.Services.ViewNavigation;
 using NorveVia.UI.Framework.IoC;
 using System;
 using System.Globalization;
@@ -31,6 +32,16 @@ namespace NorveVia.Ksde.UI.Tests
                 KsdeEntryPoint.Load("skins/default", "ru-RU", GuiStartMode.Default, null!, _ui.LocalServices, RemoteServices.Instance));
 
             Assert.Equal("container", exception.ParamName);
+        }
+
+        [Fact]
+        public void NavigateShowsTheTargetOnceLoaded()
+        {
+            Assert.Contains(_ui.TracesBeforeLoad, line => line.StartsWith("Error: "));
+
+            KsdeEntryPoint.Navigate(NavigationTarget.SettingsWindow, "{\"page\":\"vpn\"}");
+
+            Assert.Contains("Information: [ViewNavigation] Show SettingsWindow, parameter = {\"page\":\"vpn\"}", _ui.Traces.Lines);
         }
     }
 }

@@ -1,4 +1,6 @@
 // Stands in for the maker's UI framework, which no registry serves.
+using Unity.Lifetime;
+
 namespace NorveVia.UI.Framework.IoC
 {
     /// <summary>
@@ -11,5 +13,9 @@ namespace NorveVia.UI.Framework.IoC
 
         public static void RegisterInstance<T>(this IUnityContainer container, T instance) =>
             Unity.UnityContainerExtensions.RegisterInstance(container, instance);
+
+        public static void RegisterType<TFrom, TTo>(this IUnityContainer container, ITypeLifetimeManager lifetimeManager)
+            where TTo : TFrom =>
+            Unity.UnityContainerExtensions.RegisterType<TFrom, TTo>(container, lifetimeManager);
     }
 }
