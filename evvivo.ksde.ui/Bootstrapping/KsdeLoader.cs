@@ -39,6 +39,7 @@ namespace NorveVia.Ksde.UI.Bootstrapping
             container.RegisterInstance(localServices);
             container.RegisterInstance(remoteServices);
             container.RegisterType<INavigationService, NavigationService>(new ContainerControlledLifetimeManager());
+            container.RegisterType<NotificationPositionService>(new ContainerControlledLifetimeManager());
         }
 
         /// <summary>

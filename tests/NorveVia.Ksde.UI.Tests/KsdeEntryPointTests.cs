@@ -1,8 +1,11 @@
 using NorveVia.Ksde.UI.Services;
 using NorveVia.Ksde.UI.Services.ViewNavigation;
 using NorveVia.UI.Framework.IoC;
+using NorveVia.UI.Framework.Threading.Executing;
 using System;
+using System.Collections.Concurrent;
 using System.Globalization;
+using System.Linq;
 using Xunit;
 
 namespace NorveVia.Ksde.UI.Tests
@@ -42,6 +45,23 @@ namespace NorveVia.Ksde.UI.Tests
             KsdeEntryPoint.Navigate(NavigationTarget.SettingsWindow, "{\"page\":\"vpn\"}");
 
             Assert.Contains("Information: [ViewNavigation] Show SettingsWindow, parameter = {\"page\":\"vpn\"}", _ui.Traces.Lines);
+        }
+
+        [Fact]
+        public void JumpBalloonSetsEachNewHeightOnTheUiThread()
+        {
+            var service = _ui.Container.Resolve<NotificationPositionService>();
+            var heard = new BlockingCollection<(uint Height, int ThreadId)>();
+            service.ForeignNotificationHeightChanged += (_, _) => heard.Add((service.ForeignNotificationHeight, Environment.CurrentManagedThreadId));
+
+            KsdeEntryPoint.JumpBalloon(120);
+            KsdeEntryPoint.JumpBalloon(120);
+            KsdeEntryPoint.JumpBalloon(48);
+            Executers.InUiAsync(heard.CompleteAdding);
+
+            var changes = heard.GetConsumingEnumerable().ToArray();
+            Assert.Equal(new uint[] { 120, 48 }, changes.Select(change => change.Height));
+            Assert.DoesNotContain(changes, change => change.ThreadId == Environment.CurrentManagedThreadId);
         }
     }
 }

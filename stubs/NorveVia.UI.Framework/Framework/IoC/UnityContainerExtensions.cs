@@ -14,6 +14,9 @@ namespace NorveVia.UI.Framework.IoC
         public static void RegisterInstance<T>(this IUnityContainer container, T instance) =>
             Unity.UnityContainerExtensions.RegisterInstance(container, instance);
 
+        public static void RegisterType<T>(this IUnityContainer container, ITypeLifetimeManager lifetimeManager) =>
+            Unity.UnityContainerExtensions.RegisterType<T>(container, lifetimeManager);
+
         public static void RegisterType<TFrom, TTo>(this IUnityContainer container, ITypeLifetimeManager lifetimeManager)
             where TTo : TFrom =>
             Unity.UnityContainerExtensions.RegisterType<TFrom, TTo>(container, lifetimeManager);
